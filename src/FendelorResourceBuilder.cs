@@ -23,7 +23,7 @@ namespace BrideLio.Shared
         /// </param>
         public static void AddResourceToClientDependency(this Control ctl, string resourceName, ClientDependencyType type)
         {
-            var link = ctl.Page.ClientScript.GetWebResourceUrl(ctl.GetType(), resourceName);
+            var link = ctl.Page.ClientScript.GetWebResourceUrl(typeof(FendelorResourceExtensions), resourceName);
             switch (type)
             {
                 case ClientDependencyType.Css:

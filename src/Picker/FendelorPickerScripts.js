@@ -1,0 +1,3 @@
+var FendelorPicker = {
+    select: function (item) { item.className += ' selected'; }
+};
